@@ -47,7 +47,7 @@ public class GameConfig {
     /// Each row is { threshold, count }; the last row's large threshold acts as the catch-all
     /// falling back to NUMBER_ADS_TO_UNLOCK_SONG.
     /// </summary>
-    public static int[,] NUMBER_ADS_TO_UNLOCK_SONG_BY_SEGMENT = new int[,] { { 1, 1 }, { 1, 2 }, { 99999, NUMBER_ADS_TO_UNLOCK_SONG } };
+    public static int[,] NUMBER_ADS_TO_UNLOCK_SONG_BY_SEGMENT = new int[,] { { 1, 1 }, { 2, 2 }, { 99999, NUMBER_ADS_TO_UNLOCK_SONG } };
     public static int[,] NUMBER_STAR_TO_UNLOCK_SONG_BY_SEGMENT = new int[,] { { 1, 1 }, { 99999, NUMBER_STAR_TO_UNLOCK_SONG} };
     public const int NUMBER_SONG_LAST_UNLOCK = 2; //when 2 song remain => will be unlock
     public const float NUMBER_NOTE_STAR_1_RATIO = 25f / 100f;
